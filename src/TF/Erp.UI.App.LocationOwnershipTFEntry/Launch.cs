@@ -2,10 +2,8 @@ using System;
 using System.Windows.Forms;
 
 
-using Ice.Lib.Error;
 
 using System.IO;
-using Ice.Lib.Excel;
 
 
 #pragma warning disable CA1001, IDE1006, IDE0044, CA1502, CA2000, IDE0063, IDE0090, CA1822, IDE0060

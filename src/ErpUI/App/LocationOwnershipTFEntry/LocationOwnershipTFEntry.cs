@@ -2,12 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Collections.Generic;
 using Ice.Core;
-using Ice.Data;
 using Ice.Lib;
-using Ice.Lib.Customization;
 using Ice.Lib.Framework;
 using Ice.Lib.Searches;
-using Ice.Lib.ExtendedProps;
 using Erp.Adapters.LocationMgmt;
 
 namespace Erp.UI.App.LocationOwnershipTFEntry

@@ -5,7 +5,6 @@ using System;
 
 using Ice;
 using Ice.Lib;
-using Ice.Lib.ExtendedProps;
 using Ice.Lib.Framework;
 using Ice.Lib.Searches;
 using Erp.Adapters;
@@ -129,7 +128,7 @@ namespace Erp.UI.App.LocationOwnershipTFEntry
 
 
             //Without a part the transfer fields are disabled.
-            RowRule rRNotNewRow = new RowRule("LocationInventory.Part", RuleCondition.Equals, "");
+            RowRule rRNotNewRow = new RowRule("LocationInventory.PartNum", RuleCondition.Equals, "");
                 RuleAction rANotNewRow = RuleAction.DisableColumns(this, "LocationInventory", new string [] {"CustomerSearch", "ShipToSearch", "NewCustID", "NewShipToNum", "NewUseOTMF", "NewTranComment", "Finalize"});
                 rRNotNewRow.AddAction(rANotNewRow);
                 view.AddRowRule(rRNotNewRow);
