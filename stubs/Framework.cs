@@ -103,7 +103,7 @@ namespace Ice.Lib.Framework
 
         public bool OnUpdate()
         {
-            foreach (var view in Views) view.CommitEdits();
+            CommitEdits();
             if (Views.All(v => v.dataView.Table.GetChanges() == null)) return true;
             try
             {
@@ -119,9 +119,16 @@ namespace Ice.Lib.Framework
 
         public bool OnUndo()
         {
+            CommitEdits();
             foreach (var view in Views) view.dataView.Table.RejectChanges();
             foreach (var view in Views) view.Notify(new EpiNotifyArgs(this, view.Row, NotifyType.Initialize));
             return true;
+        }
+
+        // Writes what the user typed into a control not yet left.
+        void CommitEdits()
+        {
+            foreach (var view in Views) view.CommitEdits();
         }
 
         public void OnClearDataSets()
