@@ -132,15 +132,14 @@ namespace Tests
         }
 
         // Answers a search form: picks the rows at the given indexes and presses OK (none: Cancel).
-        public void Search(Action open, params int[] rows)
+        public void Search(Action open, params int[] rows) { Answer(open, dialog => Pick(dialog, rows)); }
+
+        public static void Pick(Form searchForm, params int[] rows)
         {
-            Answer(open, dialog =>
-            {
-                var grid = dialog.Controls.OfType<DataGridView>().Single();
-                grid.ClearSelection();
-                foreach (int row in rows) grid.Rows[row].Selected = true;
-                Press(dialog, rows.Length > 0 ? "OK" : "Cancel");
-            });
+            var grid = searchForm.Controls.OfType<DataGridView>().Single();
+            grid.ClearSelection();
+            foreach (int row in rows) grid.Rows[row].Selected = true;
+            Press(searchForm, rows.Length > 0 ? "OK" : "Cancel");
         }
 
         public static string[] Column(Form searchForm, string column)
