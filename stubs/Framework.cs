@@ -204,7 +204,7 @@ namespace Ice.Lib.Framework
 
         internal void CommitEdits()
         {
-            foreach (var binding in Bindings) binding.Write();
+            foreach (var binding in Bindings) binding.Commit();
         }
     }
 
@@ -295,10 +295,16 @@ namespace Ice.Lib.Framework
             if (!showing) Write();
         }
 
-        // Writes the value the control shows into the row, when the user changed it.
-        internal void Write()
+        // A text box is written when it is left; this writes what was typed into one not yet left.
+        internal void Commit()
         {
-            if (!view.HasRow || disabled || control is EpiButton) return;
+            if (control is EpiTextBox) Write();
+        }
+
+        // Writes the value the control shows into the row, when the user changed it.
+        void Write()
+        {
+            if (!view.HasRow || disabled) return;
             DataRow row = view.dataView[view.Row].Row;
             object value = Value();
             if (Convert.ToString(value) == Convert.ToString(row[column])) return;

@@ -50,14 +50,24 @@ namespace Tests
             if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
         }
 
-        public readonly Form Form;
+        readonly Ice.Core.Session session = new Ice.Core.Session(Path.Combine(Path.GetDirectoryName(new Uri(typeof(Screen).Assembly.CodeBase).LocalPath), "TestData.xml"));
 
-        Screen()
+        public Form Form { get; private set; }
+
+        Screen() { Open(); }
+
+        void Open()
         {
-            var session = new Ice.Core.Session(Path.Combine(Path.GetDirectoryName(new Uri(typeof(Screen).Assembly.CodeBase).LocalPath), "TestData.xml"));
             Form = new Ice.Lib.App.Launch().Initialize(session);
             Form.Show();
             Application.DoEvents();
+        }
+
+        // Closes the window as a user would and opens the screen again in the same session.
+        public void Reopen()
+        {
+            Form.Close();
+            Open();
         }
 
         public T Get<T>(string name) where T : Control { return (T)Form.Controls.Find(name, true).Single(); }

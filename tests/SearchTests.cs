@@ -6,9 +6,9 @@ namespace Tests
 {
     public class SearchTests
     {
-        static readonly string[] AddisonAddress = { "Addison Industries", "100 Main Street", "Suite 200", "Minneapolis, MN 55401", "USA" };
+        internal static readonly string[] AddisonAddress = { "Addison Industries", "100 Main Street", "Suite 200", "Minneapolis, MN 55401", "USA" };
 
-        static string[] Lines(Screen s, string textBox)
+        internal static string[] Lines(Screen s, string textBox)
         {
             return s.Text(textBox).Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
         }
@@ -47,7 +47,7 @@ namespace Tests
                 Assert.Equal("SN-MOTOR", s.Text("txtPart"));
                 Assert.Equal("PLANT1", s.Text("txtShipToNum"));
                 Assert.Equal("Dealer", s.Text("txtOwnerType"));
-                Assert.Equal(new[] { "Addison Plant 1", "5 Mill Road", "St. Paul, MN 55101", "USA" }, Lines(s, "txtCurrOwnerAddr"));
+                Assert.Equal("Customer", s.Text("cboOwnerAddrType"));
             });
         }
 
