@@ -1,7 +1,6 @@
 // Stand-ins for the ERP client framework's controls (Ice.Lib.Framework): each is the plain WinForms control
 // under it with the designer properties the screen sets. Binding to views is done in Framework.cs.
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
