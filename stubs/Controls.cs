@@ -227,9 +227,13 @@ namespace Ice.Lib.Framework
             var view = trans.ViewOf(fields[0]);
             view.Refreshed += () =>
             {
-                var nodes = view.dataView.Cast<DataRowView>().Select(r => new TreeNode(string.Join(" ", fields.Select(f => r[f.Split('.')[1]]))));
-                EpiTreeView.Nodes.Clear();
-                EpiTreeView.Nodes.AddRange(nodes.ToArray());
+                var texts = view.dataView.Cast<DataRowView>().Select(r => string.Join(" ", fields.Select(f => r[f.Split('.')[1]]))).ToArray();
+                // Every column change refreshes the view; the nodes are made again only when their texts change.
+                if (!texts.SequenceEqual(EpiTreeView.Nodes.Cast<TreeNode>().Select(n => n.Text)))
+                {
+                    EpiTreeView.Nodes.Clear();
+                    EpiTreeView.Nodes.AddRange(texts.Select(t => new TreeNode(t)).ToArray());
+                }
                 EpiTreeView.SelectedNode = view.HasRow ? EpiTreeView.Nodes[view.Row] : null;
             };
         }
