@@ -963,7 +963,7 @@ namespace Erp.UI.App.LocationOwnershipTFEntry
             // 
             // dteWarrantyStart
             // 
-            appearance32.ForeColorDisabled = System.Drawing.SystemColors.Window;
+            appearance32.ForeColorDisabled = System.Drawing.SystemColors.WindowText;
             this.dteWarrantyStart.Appearance = appearance32;
             this.dteWarrantyStart.AutoFillDate = Infragistics.Win.UltraWinMaskedEdit.AutoFillDate.Move;
             this.dteWarrantyStart.DateTime = new System.DateTime(1753, 1, 1, 0, 0, 0, 0);

@@ -505,9 +505,10 @@ namespace Erp.UI.App.LocationOwnershipTFEntry
                 OnCustomerChanged();
              
             }
-            catch
+            catch (Exception exc)
             {
                 ret = false;
+                ExceptionBox.Show(exc);
             }
             finally
             {
@@ -533,9 +534,10 @@ namespace Erp.UI.App.LocationOwnershipTFEntry
                 OnAddressChanged();
                 
             }
-            catch
+            catch (Exception exc)
             {
                 ret = false;
+                ExceptionBox.Show(exc);
             }
             finally
             {
@@ -909,6 +911,7 @@ namespace Erp.UI.App.LocationOwnershipTFEntry
                     if (adapter != null) { adapter.Dispose(); }
                     if (customerAdapter != null) { customerAdapter.Dispose(); }
                     if (shipToAdapter != null) { shipToAdapter.Dispose(); }
+                    if (locInvSearchAdapter != null) { locInvSearchAdapter.Dispose(); }
                 }
                 catch
                 {
