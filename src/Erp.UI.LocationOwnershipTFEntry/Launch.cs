@@ -17,7 +17,7 @@ namespace Ice.Lib.App
             lTrans = new Erp.UI.App.LocationOwnershipTFEntry.Transaction(this);
 
             // Instantiate the UI object passing it the Transaction Object.
-            lForm = new Erp.UI.App.LocationOwnershipTFEntry.LocationOwnershipTFForm((Erp.UI.App.LocationOwnershipTFEntry.Transaction)lTrans);
+            lForm = new Erp.UI.App.LocationOwnershipTFEntry.LocationOwnershipTFForm(lTrans);
         }
     }
 }

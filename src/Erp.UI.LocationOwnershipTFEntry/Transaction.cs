@@ -74,11 +74,11 @@ namespace Erp.UI.App.LocationOwnershipTFEntry
             try
             {
                 //Connect the adapters to the Business Objects.  
-                (adapter as EpiBaseAdapter).BOConnect();
-                (locInvSearchAdapter as EpiBaseAdapter).BOConnect();
-                (customerAdapter as EpiBaseAdapter).BOConnect();
-                (shipToAdapter as EpiBaseAdapter).BOConnect();
-                (partAdapter as EpiBaseAdapter).BOConnect();
+                adapter.BOConnect();
+                locInvSearchAdapter.BOConnect();
+                customerAdapter.BOConnect();
+                shipToAdapter.BOConnect();
+                partAdapter.BOConnect();
             }
             catch (Exception ex)
             {
@@ -87,8 +87,8 @@ namespace Erp.UI.App.LocationOwnershipTFEntry
             }
             
             // Set dataview table links and add evt handlers
-			view.dataView = new System.Data.DataView( (adapter.LocationMgmtData.LocationInventory as DataTable));
-			locInvListView.dataView = new System.Data.DataView( (adapter.LocationMgmtList.LocationInventoryList as DataTable));
+			view.dataView = new System.Data.DataView(adapter.LocationMgmtData.LocationInventory);
+			locInvListView.dataView = new System.Data.DataView(adapter.LocationMgmtList.LocationInventoryList);
 
             Add("LocationInventory", view);
             Add("LocationInventoryList", locInvListView);
@@ -430,22 +430,21 @@ namespace Erp.UI.App.LocationOwnershipTFEntry
         */
         private void LocationInventory_ColumnChanged(object sender, DataColumnChangeEventArgs e)
         {
-            bool ret = true;
             e.Row.EndEdit();
 
 
             switch (e.Column.ColumnName)
             {
                 case "NewCustID":
-                    ret = getCustInfo();
+                    getCustInfo();
                     EndEdit(e.Row);
                     break;
                 case "NewShipToNum":
-                    ret = getCustInfo();
+                    getCustInfo();
                     EndEdit(e.Row);
                     break;
                 case "NewUseOTMF":
-                    ret = getOTMFInfo();
+                    getOTMFInfo();
                     EndEdit(e.Row);
                     break;
                 case "PartNum":
@@ -457,7 +456,7 @@ namespace Erp.UI.App.LocationOwnershipTFEntry
                     view.Notify(new EpiNotifyArgs(this, 0, EpiTransaction.NotifyType.Initialize));
                     break;
                 case "OwnerAddrType":
-                    ret = getCurrentAddress();
+                    getCurrentAddress();
                     EndEdit(e.Row);
                     break;
             }
@@ -651,8 +650,8 @@ namespace Erp.UI.App.LocationOwnershipTFEntry
             
             if ((this.customerAdapter.InvokeSearch(opts) == DialogResult.OK) && (this.customerAdapter.CustomerList.CustomerList.Count > 0))
             {
-                string custID = ((DataRow)this.customerAdapter.CustomerList.CustomerList.Rows[0])["CustID"].ToString();
-                int  custNum = Convert.ToInt32(((DataRow)this.customerAdapter.CustomerList.CustomerList.Rows[0])["CustNum"]);
+                string custID = this.customerAdapter.CustomerList.CustomerList.Rows[0]["CustID"].ToString();
+                int  custNum = Convert.ToInt32(this.customerAdapter.CustomerList.CustomerList.Rows[0]["CustNum"]);
                 
                 if (this.view.HasRow)
                 {
@@ -697,7 +696,7 @@ namespace Erp.UI.App.LocationOwnershipTFEntry
 
             if ((this.shipToAdapter.InvokeSearch(opts) == DialogResult.OK) && (this.shipToAdapter.ShipToList.ShipToList.Count > 0))
             {
-                returnValue = ((DataRow)this.shipToAdapter.ShipToList.ShipToList.Rows[0])["ShipToNum"].ToString();
+                returnValue = this.shipToAdapter.ShipToList.ShipToList.Rows[0]["ShipToNum"].ToString();
                 
                 changedShipToNum(returnValue);
             }
