@@ -53,7 +53,7 @@ namespace Erp.UI.App.LocationOwnershipTFEntry
         private Ice.Lib.Framework.EpiCheckBox chkNewUseOTMF;
         public Ice.Lib.Framework.EpiTextBox txtPhoneNum;
         private Ice.Lib.Framework.EpiLabel lblOTMFPhoneNum;
-        public Ice.Lib.Framework.EpiTextBox txtFZIP;
+        public Ice.Lib.Framework.EpiTextBox txtZIP;
         private Ice.Lib.Framework.EpiLabel lblOTMFZIP;
         public Ice.Lib.Framework.EpiTextBox txtState;
         public Ice.Lib.Framework.EpiTextBox txtFaxNum;
@@ -222,7 +222,7 @@ namespace Erp.UI.App.LocationOwnershipTFEntry
             this.lblOTMFFaxNum = new Ice.Lib.Framework.EpiLabel();
             this.txtPhoneNum = new Ice.Lib.Framework.EpiTextBox();
             this.lblOTMFPhoneNum = new Ice.Lib.Framework.EpiLabel();
-            this.txtFZIP = new Ice.Lib.Framework.EpiTextBox();
+            this.txtZIP = new Ice.Lib.Framework.EpiTextBox();
             this.lblOTMFZIP = new Ice.Lib.Framework.EpiLabel();
             this.txtState = new Ice.Lib.Framework.EpiTextBox();
             this.lblOTMFState = new Ice.Lib.Framework.EpiLabel();
@@ -276,7 +276,7 @@ namespace Erp.UI.App.LocationOwnershipTFEntry
             ((System.ComponentModel.ISupportInitialize)(this.cboCountry)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtFaxNum)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPhoneNum)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtFZIP)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtZIP)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtState)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCity)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtAddress3)).BeginInit();
@@ -1061,7 +1061,7 @@ namespace Erp.UI.App.LocationOwnershipTFEntry
             this.grpOneTime.Controls.Add(this.lblOTMFFaxNum);
             this.grpOneTime.Controls.Add(this.txtPhoneNum);
             this.grpOneTime.Controls.Add(this.lblOTMFPhoneNum);
-            this.grpOneTime.Controls.Add(this.txtFZIP);
+            this.grpOneTime.Controls.Add(this.txtZIP);
             this.grpOneTime.Controls.Add(this.lblOTMFZIP);
             this.grpOneTime.Controls.Add(this.txtState);
             this.grpOneTime.Controls.Add(this.lblOTMFState);
@@ -1196,20 +1196,20 @@ namespace Erp.UI.App.LocationOwnershipTFEntry
             this.lblOTMFPhoneNum.TabIndex = 15;
             resources.ApplyResources(this.lblOTMFPhoneNum, "lblOTMFPhoneNum");
             // 
-            // txtFZIP
+            // txtZIP
             // 
             appearance44.FontData.BoldAsString = resources.GetString("resource.BoldAsString11");
             resources.ApplyResources(appearance44, "appearance44");
-            this.txtFZIP.Appearance = appearance44;
-            this.txtFZIP.AutoSize = false;
-            this.txtFZIP.DBColumn = "ExtZIP";
-            this.txtFZIP.EpiBinding = "LocationInventory.ExtZIP";
-            this.txtFZIP.EpiGuid = "d859825a-994a-4982-87d7-e7c35b6fc493";
-            this.txtFZIP.EpiLabel = "lblOTMFZIP";
-            this.txtFZIP.Location = new System.Drawing.Point(146, 169);
-            this.txtFZIP.Name = "txtFZIP";
-            this.txtFZIP.Size = new System.Drawing.Size(233, 20);
-            this.txtFZIP.TabIndex = 12;
+            this.txtZIP.Appearance = appearance44;
+            this.txtZIP.AutoSize = false;
+            this.txtZIP.DBColumn = "ExtZIP";
+            this.txtZIP.EpiBinding = "LocationInventory.ExtZIP";
+            this.txtZIP.EpiGuid = "d859825a-994a-4982-87d7-e7c35b6fc493";
+            this.txtZIP.EpiLabel = "lblOTMFZIP";
+            this.txtZIP.Location = new System.Drawing.Point(146, 169);
+            this.txtZIP.Name = "txtZIP";
+            this.txtZIP.Size = new System.Drawing.Size(233, 20);
+            this.txtZIP.TabIndex = 12;
             // 
             // lblOTMFZIP
             // 
@@ -1474,7 +1474,7 @@ namespace Erp.UI.App.LocationOwnershipTFEntry
             ((System.ComponentModel.ISupportInitialize)(this.cboCountry)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtFaxNum)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPhoneNum)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtFZIP)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtZIP)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtState)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCity)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtAddress3)).EndInit();

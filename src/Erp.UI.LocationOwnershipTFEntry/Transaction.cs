@@ -128,10 +128,10 @@ namespace Erp.UI.App.LocationOwnershipTFEntry
 
 
             //Without a part the transfer fields are disabled.
-            RowRule rRNotNewRow = new RowRule("LocationInventory.PartNum", RuleCondition.Equals, "");
-                RuleAction rANotNewRow = RuleAction.DisableColumns(this, "LocationInventory", new string [] {"CustomerSearch", "ShipToSearch", "NewCustID", "NewShipToNum", "NewUseOTMF", "NewTranComment", "Finalize"});
-                rRNotNewRow.AddAction(rANotNewRow);
-                view.AddRowRule(rRNotNewRow);
+            RowRule rRNoPartNum = new RowRule("LocationInventory.PartNum", RuleCondition.Equals, "");
+                RuleAction rANoPartNum = RuleAction.DisableColumns(this, "LocationInventory", new string [] {"CustomerSearch", "ShipToSearch", "NewCustID", "NewShipToNum", "NewUseOTMF", "NewTranComment", "Finalize"});
+                rRNoPartNum.AddAction(rANoPartNum);
+                view.AddRowRule(rRNoPartNum);
             
             RowRule rRNewUseOTMF = new RowRule("LocationInventory.NewUseOTMF", RuleCondition.Equals, false);
             RuleAction rANewUseOTMF = RuleAction.DisableColumns(this, "LocationInventory", new string[] { "ExtContact", "ExtName", "ExtAddress1", "ExtAddress2", "ExtAddress3", "ExtCity", "ExtState", "ExtZIP", "ExtCountryNum", "ExtPhoneNum", "ExtFaxNum", "ExtEmailAddress" });
@@ -752,18 +752,18 @@ namespace Erp.UI.App.LocationOwnershipTFEntry
                     opts.PreLoadSearchFilter = "PartNum = '" + currentPartNum.Replace("'", "''") + "' and SNStatus = 'SHIPPED'";
                 }
 
-                DataSet locationInventorySearch = (DataSet)ProcessCaller.LaunchSearch(this, "SerialNoAdapter", opts);// search Serial Numbers
+                DataSet serialNoSearch = (DataSet)ProcessCaller.LaunchSearch(this, "SerialNoAdapter", opts);// search Serial Numbers
            
                 if (!view.HasRow)
                 {
                     return;
                 }
 
-                if (locationInventorySearch != null)
+                if (serialNoSearch != null)
                 {
-                    if (locationInventorySearch.Tables[0].Rows.Count > 0)
+                    if (serialNoSearch.Tables[0].Rows.Count > 0)
                     {
-                        SerialNo = locationInventorySearch.Tables[0].Rows[0]["SerialNumber"].ToString();
+                        SerialNo = serialNoSearch.Tables[0].Rows[0]["SerialNumber"].ToString();
 
                         changedSerialNo(SerialNo);
 
